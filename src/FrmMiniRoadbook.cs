@@ -676,7 +676,7 @@ namespace CourseGenerator
                             }
                         }
                         bmpGraphics.FillPolygon(BrushFill, points, fillMode);
-                        bmpGraphics.DrawLine(PenSimpleCourbe, (int)points[1].X, (int)points[1].Y, (int)points[2].X, (int)points[2].Y);
+                        bmpGraphics.DrawLine(PenSlopeCourbe, (int)points[1].X, (int)points[1].Y, (int)points[2].X, (int)points[2].Y);
 
                     }
 
@@ -955,7 +955,7 @@ namespace CourseGenerator
 
             // Grid filling is finished here.
             isGridInit = true;
-            toolTipEdFormat.SetToolTip(edFormat, "Liste des balises avec leurs significations:\n%N:Nom\n%A:Altitude\n%+:Cumul du D+\n%+:Cumul du D-\n%D:Distance depuis le départ\n%T:Temps (hh:mm)\n%Ts:Temps (hh:mm)\n%Tl:Temps (hh:mm:ss)\n%H:Heure (jour hh:mm)\n%h:Heure (hh:mm)\n%hl:Heure (hh:mm)\n%hl:Heure (hh:mm:ss)\n%B:Barrière horaire (Temps)\n%b:Barrière horaire (Heure)\n%R:Temps de ravitaillement (hh:mm)\n%Rs:Temps de ravitaillement (hh:mm)\n%Rl:Temps de ravitaillement (hh:mm:ss)\n%C:Commentaire spécifique au mini-roadbook\n%c:Commentaire venant du tableau principal\n%L:Retour à la ligne");
+            toolTipEdFormat.SetToolTip(edFormat, "Liste des balises avec leurs significations:\n%N:Nom\n%A:Altitude\n%+:Cumul du D+\n%-:Cumul du D-\n%D:Distance depuis le départ\n%T:Temps (hh:mm)\n%Ts:Temps (hh:mm)\n%Tl:Temps (hh:mm:ss)\n%H:Heure (jour hh:mm)\n%h:Heure (hh:mm)\n%hs:Heure (hh:mm)\n%hl:Heure (hh:mm:ss)\n%B:Barrière horaire (Temps)\n%b:Barrière horaire (Heure)\n%R:Temps de ravitaillement (hh:mm)\n%Rs:Temps de ravitaillement (hh:mm)\n%Rl:Temps de ravitaillement (hh:mm:ss)\n%C:Commentaire spécifique au mini-roadbook\n%c:Commentaire venant du tableau principal\n%L:Retour à la ligne");
 
             // The profile is drawn before the panel is loaded, so the first draw uses the current
             // cell set by the grid rebuild.
