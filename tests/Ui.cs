@@ -25,8 +25,9 @@ namespace CourseGenerator.Tests
                 catch (Exception e) { error = e; }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            Assert.True(thread.Join(60000), "a dialog was left open");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
@@ -50,14 +51,19 @@ namespace CourseGenerator.Tests
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);
+        }
+
         public static void Click(Form frm, string button)
         {
             Field<Button>(frm, button).PerformClick();
         }
 
-        public static object Call(object o, string method)
+        public static object Call(object o, string method, params object[] args)
         {
-            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, null);
+            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
         }
 
         /// <summary>
