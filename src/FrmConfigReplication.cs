@@ -34,13 +34,6 @@ namespace CourseGenerator {
             }
         }
 
-        protected override void Dispose(bool disposing) {
-            if (disposing && this.components != null) {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent() {
             this.grpbParts = new GroupBox();
             this.chkPos = new CheckBox();
@@ -120,7 +113,6 @@ namespace CourseGenerator {
             base.ResumeLayout(false);
         }
 
-        private IContainer components;
         private GroupBox grpbParts;
         private CheckBox chkPos;
         private CheckBox chkAlign;

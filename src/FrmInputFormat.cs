@@ -28,13 +28,6 @@ namespace CourseGenerator {
             }
         }
 
-        protected override void Dispose(bool disposing) {
-            if (disposing && this.components != null) {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent() {
             this.edFormat = new TextBox();
             this.lbCodes = new Label();
@@ -94,7 +87,6 @@ namespace CourseGenerator {
             base.PerformLayout();
         }
 
-        private IContainer components;
         private TextBox edFormat;
         private Label lbCodes;
         private Button btOk;

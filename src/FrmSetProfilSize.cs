@@ -29,13 +29,6 @@ namespace CourseGenerator {
             }
         }
 
-        protected override void Dispose(bool disposing) {
-            if (disposing && this.components != null) {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent() {
             this.lbWidth = new Label();
             this.edWidth = new NumericUpDown();
@@ -107,7 +100,6 @@ namespace CourseGenerator {
             base.PerformLayout();
         }
 
-        private IContainer components;
         private Label lbWidth;
         private NumericUpDown edWidth;
         private Label lbHeight;
