@@ -80,11 +80,11 @@ namespace CourseGenerator
         }
 
         /// <summary>
-        /// The point of the current row, or the first point when no cell is current.
+        /// The current row, or the first one when no cell is current.
         /// </summary>
-        private cgData CurrentPoint()
+        private int CurrentRow()
         {
-            return cd.data[Math.Max(0, GridCourse.CurrentCellAddress.Y)];
+            return Math.Max(0, GridCourse.CurrentCellAddress.Y);
         }
 
         private void GridCourse_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -241,10 +241,10 @@ namespace CourseGenerator
                 return;
             List<int> rows = GridCourse.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().ToList();
             if (rows.Count == 0)
-                rows.Add(Math.Max(0, GridCourse.CurrentCellAddress.Y));
+                rows.Add(CurrentRow());
             using (FrmEditRecup frm = new FrmEditRecup())
             {
-                frm.recup = CurrentPoint().Recup;
+                frm.recup = cd.data[CurrentRow()].Recup;
                 if (frm.ShowDialog(this) != DialogResult.OK)
                     return;
                 foreach (int row in rows)
@@ -261,7 +261,7 @@ namespace CourseGenerator
         {
             if (cd.data.Count <= 0)
                 return;
-            cgData pt = CurrentPoint();
+            cgData pt = cd.data[CurrentRow()];
             using (FrmEditSpeedCurve frm = new FrmEditSpeedCurve())
             {
                 frm.Slope = Math.Max(-50, Math.Min(50, pt.Slope));
