@@ -40,6 +40,7 @@ namespace CourseGenerator {
             LoadCGP(fname);
             CalcPoints();
             GridImport.Columns["Sel"].HeaderText = "Sél.";
+            GridImport.Columns["Sel"].ReadOnly = false;
             GridImport.Columns["Line"].HeaderText = "Ligne";
             GridImport.Columns["Line"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             GridImport.Columns["Line"].ReadOnly = true;

@@ -1581,6 +1581,7 @@ namespace CourseGenerator
                 Main.cd.WordWrapLength = frm.WordwrapSize;
                 Main.cd.TopMargin = frm.TopMargin;
                 Main.cd.isModified = true;
+                CreateProfil();
                 RefreshProfil(true);
             }
         }

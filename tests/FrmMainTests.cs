@@ -68,9 +68,11 @@ namespace CourseGenerator.Tests
         public void ExportWritesTheTickedKindsAndImportCopiesTheSelectedRowsToTheNearestPoints()
         {
             Ui.Run(() => {
-                FrmMain main = Ui.Main();
-                int[] tags = { 1, 2, 8, 0 };
-                for (int i = 0; i < 4; i++)
+                FrmMain main = new FrmMain();
+                main.Show();
+                main.OpenGPX(Ui.Gpx(new[] { 45.0, 6, 100, 0 }, new[] { 45.001, 6, 100, 10 }, new[] { 45.002, 6, 100, 20 }, new[] { 45.003, 6, 100, 30 }, new[] { 45.004, 6, 100, 40 }));
+                int[] tags = { 1, 2, 8, 4, 32 };
+                for (int i = 0; i < 5; i++)
                 {
                     main.cd.data[i].Tag = tags[i];
                     main.cd.data[i].Name = "N" + i;
@@ -85,23 +87,33 @@ namespace CourseGenerator.Tests
                 Command(main, "mnuExportPts");
                 XmlDocument doc = new XmlDocument();
                 doc.Load(cgp);
-                Assert.Equal(new[] { "1", "8" }, doc.GetElementsByTagName("Tag").Cast<XmlNode>().Select(n => n.InnerText));
+                Assert.Equal(new[] { "1", "8", "4", "32" }, doc.GetElementsByTagName("Tag").Cast<XmlNode>().Select(n => n.InnerText));
                 main.Close();
 
                 FrmMain other = new FrmMain();
                 other.Show();
                 other.OpenGPX(Ui.Gpx(new[] { 45.0, 6, 100, 0 }, new[] { 45.0012, 6, 100, 10 }, new[] { 45.0021, 6, 100, 20 }, new[] { 45.0028, 6, 100, 30 }));
                 Ui.Answer<FrmImportPts>(f => {
-                    Assert.Equal(new[] { 0, 2 }, f.data.Select(p => p.Line));
-                    Assert.Equal(new[] { 0d, 11 }, f.data.Select(p => p.Dist));
-                    f.data[1].Sel = true;
+                    Assert.Equal(new[] { 0, 2, 3, 3 }, f.data.Select(p => p.Line));
+                    Assert.Equal(new[] { 0d, 11, 22, 133 }, f.data.Select(p => p.Dist));
+                    // Ticks the Sél. box of the first and third rows as a click does, through the
+                    // grid's editor.
+                    DataGridView rows = Ui.Field<DataGridView>(f, "GridImport");
+                    foreach (int row in new[] { 0, 2 })
+                    {
+                        rows.CurrentCell = rows.Rows[row].Cells["Sel"];
+                        Assert.True(rows.BeginEdit(false));
+                        ((IDataGridViewEditingCell)rows.CurrentCell).EditingCellFormattedValue = true;
+                        rows.NotifyCurrentCellDirty(true);
+                        Assert.True(rows.EndEdit());
+                    }
                     Ui.Click(f, "btImport");
                 });
                 other.ImportPoints(cgp);
-                Assert.Equal(new[] { 0, 0, 8, 0 }, other.cd.data.Select(p => p.Tag));
-                Assert.Equal("N2", other.cd.data[2].Name);
-                Assert.Equal("C2", other.cd.data[2].Comment);
-                Assert.Equal("N2", Grid(other).Rows[2].Cells["Name"].Value);
+                Assert.Equal(new[] { 1, 0, 0, 4 }, other.cd.data.Select(p => p.Tag));
+                Assert.Equal(new[] { "N0", "", "", "N3" }, other.cd.data.Select(p => p.Name));
+                Assert.Equal(new[] { "C0", "", "", "C3" }, other.cd.data.Select(p => p.Comment));
+                Assert.Equal("N3", Grid(other).Rows[3].Cells["Name"].Value);
                 other.Close();
             });
         }

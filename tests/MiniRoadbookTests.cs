@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +47,24 @@ namespace CourseGenerator.Tests
                 });
                 Ui.Call(f, "lbSizeProfil_Click", null, null);
                 Assert.Equal(640, main.cd.MrbSizeW);
+            });
+        }
+
+        [Fact]
+        public void ConfigOkWithANewTopMarginKeepsTheLabelUnderTheTopEdge()
+        {
+            Open((f, main) => {
+                Ui.Field<CheckBox>(f, "chkSelected").Checked = true;
+                Ui.Answer<FrmConfigMRB>(d => {
+                    Ui.Field<NumericUpDown>(d, "edTopMargin").Value = 150;
+                    Ui.Click(d, "btOk");
+                });
+                Ui.Field<ToolStripButton>(f, "btConfig").PerformClick();
+                Assert.Equal(150, main.cd.TopMargin);
+                // Inside the frame, the first row drawn on is the label box's top edge, 7 +
+                // VPosMiniRoadbook px down.
+                Bitmap b = (Bitmap)Ui.Field<PictureBox>(f, "pbProfil").Image;
+                Assert.Equal(17, Enumerable.Range(1, b.Height - 2).First(y => Enumerable.Range(1, b.Width - 2).Any(x => b.GetPixel(x, y).ToArgb() != Color.White.ToArgb())));
             });
         }
 
