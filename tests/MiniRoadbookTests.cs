@@ -69,6 +69,22 @@ namespace CourseGenerator.Tests
         }
 
         [Fact]
+        public void FinishBarJoinsItsBoxToTheCurveWhenTheLastStepIsFilteredOut()
+        {
+            Open((f, main) => {
+                // About 245 px a step: the steps to points 1 and 3 are filtered out.
+                main.cd.CurveFilter = 300;
+                DataGridView grid = Ui.Field<DataGridView>(f, "GridMiniRoadbook");
+                grid.CurrentCell = grid.Rows[1].Cells["mrbName"];
+                Ui.Field<CheckBox>(f, "chkSelected").Checked = true;
+                Bitmap b = (Bitmap)Ui.Field<PictureBox>(f, "pbProfil").Image;
+                int x1 = Ui.Field<int>(f, "xSel1"), x2 = Ui.Field<int>(f, "xSel2"), y1 = Ui.Field<int>(f, "ySel1"), y2 = Ui.Field<int>(f, "ySel2");
+                Assert.All(Enumerable.Range(1, y1 - 1), y => Assert.All(Enumerable.Range(1, b.Width - 2), x => Assert.Equal(Color.White.ToArgb(), b.GetPixel(x, y).ToArgb())));
+                Assert.Contains(Enumerable.Range(x1 - 1, x2 - x1 + 3), x => b.GetPixel(x, y2 + 3).ToArgb() != Color.White.ToArgb());
+            });
+        }
+
+        [Fact]
         public void ConfigReplicationChoosesWhatPasteFormatCopies()
         {
             Open((f, main) => {
