@@ -524,9 +524,6 @@ namespace CourseGenerator
                         // even when that last step was filtered out.
                         bmpGraphics.FillPolygon(BrushFill, points, fillMode);
                         bmpGraphics.DrawLine(PenSimpleCourbe, (int)points[1].X, (int)points[1].Y, (int)points[2].X, (int)points[2].Y);
-                        Utils.CalcLine(points[1].X, points[1].Y, points[2].X, points[2].Y, ref cX, ref cY);
-                        for (aX = points[1].X; aX < points[2].X; aX++)
-                            elev[(int)aX] = (int)(cX * aX + cY);
                     }
                     else if (cbChoixCourbe.SelectedIndex == 1)
                     {
@@ -597,9 +594,6 @@ namespace CourseGenerator
                         }
                         bmpGraphics.FillPolygon(BrushFill, points, fillMode);
                         bmpGraphics.DrawLine(PenRSCourbe, (int)points[1].X, (int)points[1].Y, (int)points[2].X, (int)points[2].Y);
-                        Utils.CalcLine(points[1].X, points[1].Y, points[2].X, points[2].Y, ref cX, ref cY);
-                        for (aX = points[1].X; aX < points[2].X; aX++)
-                            elev[(int)aX] = (int)(cX * aX + cY);
                     }
                     else if (cbChoixCourbe.SelectedIndex == 2)
                     {
@@ -683,11 +677,13 @@ namespace CourseGenerator
                         }
                         bmpGraphics.FillPolygon(BrushFill, points, fillMode);
                         bmpGraphics.DrawLine(PenSlopeCourbe, (int)points[1].X, (int)points[1].Y, (int)points[2].X, (int)points[2].Y);
-                        Utils.CalcLine(points[1].X, points[1].Y, points[2].X, points[2].Y, ref cX, ref cY);
-                        for (aX = points[1].X; aX < points[2].X; aX++)
-                            elev[(int)aX] = (int)(cX * aX + cY);
 
                     }
+                    // Each profile type leaves its last segment in points; its columns go
+                    // into elev like the drawn ones, so a finish bar reaches the curve.
+                    Utils.CalcLine(points[1].X, points[1].Y, points[2].X, points[2].Y, ref cX, ref cY);
+                    for (aX = points[1].X; aX < points[2].X; aX++)
+                        elev[(int)aX] = (int)(cX * aX + cY);
 
                     double CurDist = 0;
                     int TagX = 0;
