@@ -62,7 +62,7 @@ namespace CourseGenerator
             numValStart.Enabled = false;
             numDiff.Enabled = false;
                        
-            if (start == 999999999)    // 999999999 --> depuis le début
+            if (start == -1 || start == 999999999)    // -1 ou 999999999 --> depuis le début
             {             
                 numValStart.Value = 1;
                 rbFromStart.Checked = true;

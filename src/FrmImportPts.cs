@@ -37,7 +37,13 @@ namespace CourseGenerator {
         private void FrmImportPtsShown(object sender, EventArgs e) {
             // Order matters: LoadCGP binds the points, CalcPoints fills Line and Dist, and the
             // columns configured below come from that binding.
-            LoadCGP(fname);
+            try {
+                LoadCGP(fname);
+            } catch (Exception ex) {
+                // A file that can't be read leaves no rows, and the user is told why.
+                data.Clear();
+                MessageBox.Show("Impossible de lire le fichier " + fname + " :\n" + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             CalcPoints();
             GridImport.Columns["Sel"].HeaderText = "Sél.";
             GridImport.Columns["Sel"].ReadOnly = false;
@@ -100,10 +106,14 @@ namespace CourseGenerator {
                         } else if (n1.Name.ToUpper() == "POINTS") {
                             foreach (XmlNode n2 in n1.ChildNodes) {
                                 if (n2.Name.ToUpper() == "PT") {
+                                    // Each point starts from the defaults, so an element it lacks
+                                    // is not taken from the previous point.
+                                    lat = 0.0; lon = 0.0; elev = 0.0; comment = ""; name = ""; tag = 0;
                                     foreach (XmlNode n3 in n2.ChildNodes) {
                                         if (n3.Name.ToUpper() == "LATITUDEDEGREES") {
                                             // An empty or non-numeric value makes double.Parse
-                                            // throw, which stops the whole load.
+                                            // throw, which stops the whole load; FrmImportPtsShown
+                                            // reports it.
                                             if (n3.InnerText != null) lat = double.Parse(n3.InnerText, culture); else lat = 0.0;
                                         } else if (n3.Name.ToUpper() == "LONGITUDEDEGREES") {
                                             if (n3.InnerText != null) lon = double.Parse(n3.InnerText, culture); else lon = 0.0;
@@ -309,7 +319,7 @@ namespace CourseGenerator {
         /// overwrites the earlier.
         /// </summary>
         private void btImport_Click(object sender, EventArgs e) {
-            if (Main.cd.data.Count < 0) return;
+            if (Main.cd.data.Count <= 0) return;
             if (data.Count < 0) return;
 
             foreach (cgImport myImport in data) {

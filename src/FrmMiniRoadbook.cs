@@ -117,9 +117,9 @@ namespace CourseGenerator
         private int wp;
         private int hp;
         /// <summary>
-        /// Data index of the point whose settings PasteFormat copies.
+        /// Data index of the point whose settings PasteFormat copies; -1 until a format is copied.
         /// </summary>
-        private int RepLine;
+        private int RepLine = -1;
         private bool isGridInit;
         /// <summary>
         /// Pixel box of the current row's label from the last draw, used for dragging and the move
@@ -793,6 +793,7 @@ namespace CourseGenerator
                                 bmpGraphics.DrawString(txt, font, Brushes.Black,
                                     offx + TagX + (lbw / 2),
                                     (h - offy - TagY1) + 2 + (size.Height / 2), Align);
+                                Align.Dispose();
 
                                 if ((cur.OptionMiniRoadbook & RACE_MINIROADBOOK_SHOWTAGS) != 0)
                                 {
@@ -919,6 +920,9 @@ namespace CourseGenerator
             // row, but every point advances line.
             int line = 0;
             int row = 0;
+            // Distance and time of the previous row, for the leg columns.
+            double prevTotal = 0;
+            int prevTime = 0;
 
             isGridInit = false;
             GridMiniRoadbook.Rows.Clear();
@@ -931,11 +935,11 @@ namespace CourseGenerator
                     // this cell to find which point to change.
                     GridMiniRoadbook.Rows[row].Cells["mrbLine"].Value = line;
                     GridMiniRoadbook.Rows[row].Cells["mrbName"].Value = cur.Name;
-                    GridMiniRoadbook.Rows[row].Cells["mrbDist"].Value = string.Format(cultureEN, "{0:0.000}", cur.Total / 1000.0);
+                    GridMiniRoadbook.Rows[row].Cells["mrbDist"].Value = string.Format(cultureEN, "{0:0.000}", (cur.Total - prevTotal) / 1000.0);
                     GridMiniRoadbook.Rows[row].Cells["mrbDistT"].Value = string.Format(cultureEN, "{0:0.000}", cur.Total / 1000.0);
                     GridMiniRoadbook.Rows[row].Cells["mrbElevation"].Value = string.Format(cultureEN, "{0:0}", cur.Elevation);
                     GridMiniRoadbook.Rows[row].Cells["mrbTime"].Value = Utils.Second2DateString(cur.Time);
-                    GridMiniRoadbook.Rows[row].Cells["mrbDTime"].Value = Utils.Second2DateString(cur.Time);
+                    GridMiniRoadbook.Rows[row].Cells["mrbDTime"].Value = Utils.Second2DateString(cur.Time - prevTime);
                     GridMiniRoadbook.Rows[row].Cells["mrbHour"].Value = cur.Hour.ToString("ddd HH:mm:ss");
                     
                     if (cur.TimeLimit != 0)
@@ -948,11 +952,13 @@ namespace CourseGenerator
                     else
                         GridMiniRoadbook.Rows[row].Cells["mrbStation"].Value = "-";
 
-                    if (cur.Comment != "")
+                    if (cur.CommentMiniRoadbook != "")
                         GridMiniRoadbook.Rows[row].Cells["mrbComment"].Value = cur.CommentMiniRoadbook;
                     else
                         GridMiniRoadbook.Rows[row].Cells["mrbComment"].Value = "-";
 
+                    prevTotal = cur.Total;
+                    prevTime = cur.Time;
                     row++;
                 }
                 line++;
@@ -1467,7 +1473,8 @@ namespace CourseGenerator
 
         private void btReplicate_Click(object sender, EventArgs e)
         {
-            PasteFormat();
+            if (RepLine != -1)
+                PasteFormat();
         }
 
         /// <summary>

@@ -267,6 +267,7 @@ namespace CourseGenerator {
 			DialogResult dialogResult = form.ShowDialog();
 			// value is updated even when the dialog is cancelled.
 			value = textBox.Text;
+			form.Dispose();
 			return dialogResult;
 		}
 
@@ -429,7 +430,7 @@ namespace CourseGenerator {
 						while ((text[cutPos] == ' ') && (cutPos > 0) && (cutPos > startPos)) {
 							cutPos--;
 						}
-						if ((cutPos == startPos) || (cutPos == 0)) {
+						if (text[cutPos] == ' ') {
 							cutPos = savedCutPos;
 							state = 99;
 						} else
@@ -470,7 +471,7 @@ namespace CourseGenerator {
 						if (cutPos >= text.Length) {
 							state = 99;
 						} else
-							state = 3;
+							state = 2;
 						break;
 					case 99:
 						state = 100;
@@ -557,8 +558,11 @@ namespace CourseGenerator {
 							case 'b':
 								// The limit is in seconds from the start, e.g. a 06:00 start with
 								// a 36000 s limit prints 16:00.
-								DateTime t = cd.StartTime.AddSeconds((double)r.TimeLimit);
-								nl = nl + t.ToString("HH:mm");
+								// Without course data there is no start time, so nothing is printed.
+								if (cd != null) {
+									DateTime t = cd.StartTime.AddSeconds((double)r.TimeLimit);
+									nl = nl + t.ToString("HH:mm");
+								}
 								state = 0;
 								break;
 							case 'c':
@@ -586,6 +590,7 @@ namespace CourseGenerator {
 								break;
 							default:
 								nl = nl + s[i];
+								state = 0;
 								break;
 						}
 						break;

@@ -119,6 +119,42 @@ namespace CourseGenerator.Tests
         }
 
         [Fact]
+        public void ImportReadsEachPointOnItsOwnAndReportsAFileItCannotRead()
+        {
+            Ui.Run(() => {
+                FrmMain main = Ui.Main();
+                string cgp = Path.GetTempFileName() + ".cgp";
+                File.WriteAllText(cgp, "<CourseGenerator><Points><Pt><LatitudeDegrees>45.001</LatitudeDegrees><LongitudeDegrees>6</LongitudeDegrees>"
+                    + "<Comment>C</Comment><Name>N</Name><Tag>4</Tag></Pt><Pt><LatitudeDegrees>45.003</LatitudeDegrees><LongitudeDegrees>6</LongitudeDegrees></Pt></Points></CourseGenerator>");
+                Ui.Answer<FrmImportPts>(f => {
+                    Assert.Equal(new[] { 1, 3 }, f.data.Select(p => p.Line));
+                    Assert.Equal(new[] { "N", "" }, f.data.Select(p => p.Name));
+                    Assert.Equal(new[] { "C", "" }, f.data.Select(p => p.Comment));
+                    Assert.Equal(new[] { 4, 0 }, f.data.Select(p => p.Tag));
+                    f.Close();
+                });
+                main.ImportPoints(cgp);
+
+                File.WriteAllText(cgp, "<CourseGenerator><Points><Pt><LatitudeDegrees>45.001</LatitudeDegrees><LongitudeDegrees></LongitudeDegrees></Pt></Points></CourseGenerator>");
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Import de points" && !(f is FrmImportPts));
+                    if (box == null) return;
+                    timer.Dispose();
+                    box.Close();
+                    Ui.Answer<FrmImportPts>(f => {
+                        Assert.Empty(f.data);
+                        f.Close();
+                    });
+                };
+                timer.Start();
+                main.ImportPoints(cgp);
+                Assert.Equal(new[] { "", "", "", "" }, main.cd.data.Select(p => p.Name));
+                main.Close();
+            });
+        }
+
+        [Fact]
         public void ExportWaypointsWritesTheTickedTags()
         {
             Ui.Run(() => {

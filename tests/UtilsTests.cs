@@ -21,6 +21,10 @@ namespace CourseGenerator.Tests
             Assert.Equal("12.3", Utils.GenLabel("%D", pt, cd));
             Assert.Equal("hello\nworld", Utils.GenLabel("%N", pt, cd));
             Assert.Equal("hello world", Utils.GenLabel("%N", pt, null));
+            // A one-letter first word stays on its own line, and a '%' before no code is dropped.
+            Assert.Equal("x\nSaint-Jean", Utils.GenLabel("x Saint-Jean", pt, cd));
+            Assert.Equal("5 N", Utils.GenLabel("5% N", pt, null));
+            Assert.Equal("", Utils.GenLabel("%b", pt, null));
         }
     }
 }
