@@ -136,18 +136,14 @@ namespace CourseGenerator.Tests
                 main.ImportPoints(cgp);
 
                 File.WriteAllText(cgp, "<CourseGenerator><Points><Pt><LatitudeDegrees>45.001</LatitudeDegrees><LongitudeDegrees></LongitudeDegrees></Pt></Points></CourseGenerator>");
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Import de points" && !(f is FrmImportPts));
-                    if (box == null) return;
-                    timer.Dispose();
+                // The message box comes first, titled like the import dialog that it sits on.
+                Ui.Answer<Form>(box => {
                     box.Close();
                     Ui.Answer<FrmImportPts>(f => {
                         Assert.Empty(f.data);
                         f.Close();
                     });
-                };
-                timer.Start();
+                }, f => f.Text == "Import de points" && !(f is FrmImportPts));
                 main.ImportPoints(cgp);
                 Assert.Equal(new[] { "", "", "", "" }, main.cd.data.Select(p => p.Name));
                 main.Close();

@@ -32,13 +32,14 @@ namespace CourseGenerator.Tests
         }
 
         /// <summary>
-        /// Runs answer on the next dialog of type T once it is shown, from inside its modal loop.
+        /// Runs answer on the next dialog of type T (and, if given, matching which) once it is
+        /// shown, from inside its modal loop.
         /// </summary>
-        public static void Answer<T>(Action<T> answer) where T : Form
+        public static void Answer<T>(Action<T> answer, Func<T, bool> which = null) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) => {
-                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (frm == null) return;
                 timer.Dispose();
                 answer(frm);
