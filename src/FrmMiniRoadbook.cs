@@ -28,12 +28,12 @@ namespace CourseGenerator
         /// <summary>
         /// Bits of cgData.Tag. Bit 32 is tested as a literal in the row filters and has no symbol.
         /// </summary>
-        private const int RACE_TAG_START = 1;
-        private const int RACE_TAG_FINISH = 2;
-        private const int RACE_TAG_INCLUDE = 4;
-        private const int RACE_TAG_SPECIAL = 8;
-        private const int RACE_TAG_FUEL = 16;
-        private const int RACE_TAG_ASSIST = 64;
+        private const int RACE_TAG_HIGH = 1;
+        private const int RACE_TAG_LOW = 2;
+        private const int RACE_TAG_EAT = 4;
+        private const int RACE_TAG_DRINK = 8;
+        private const int RACE_TAG_PHOTO = 16;
+        private const int RACE_TAG_NOTE = 64;
         private const int RACE_TAG_INFO = 128;
 
         /// <summary>
@@ -695,7 +695,7 @@ namespace CourseGenerator
                     {
                         // This tag filter must match the one that builds the grid in
                         // FrmMiniRoadbook_Shown, so that label order follows grid row order.
-                        if (((cur.Tag & RACE_TAG_START) != 0) || ((cur.Tag & RACE_TAG_FINISH) != 0) || ((cur.Tag & RACE_TAG_INCLUDE) != 0) || ((cur.Tag & RACE_TAG_SPECIAL) != 0) || ((cur.Tag & 32) != 0))
+                        if (((cur.Tag & RACE_TAG_HIGH) != 0) || ((cur.Tag & RACE_TAG_LOW) != 0) || ((cur.Tag & RACE_TAG_EAT) != 0) || ((cur.Tag & RACE_TAG_DRINK) != 0) || ((cur.Tag & 32) != 0))
                         {
                             if ((cur.OptionMiniRoadbook & RACE_MINIROADBOOK_SELECTED) != 0)
                             {
@@ -722,7 +722,7 @@ namespace CourseGenerator
                     int index = 0;
                     foreach (cgData cur in Main.cd.data)
                     {
-                        if (((cur.Tag & RACE_TAG_START) != 0) || ((cur.Tag & RACE_TAG_FINISH) != 0) || ((cur.Tag & RACE_TAG_INCLUDE) != 0) || ((cur.Tag & RACE_TAG_SPECIAL) != 0) || ((cur.Tag & 32) != 0))
+                        if (((cur.Tag & RACE_TAG_HIGH) != 0) || ((cur.Tag & RACE_TAG_LOW) != 0) || ((cur.Tag & RACE_TAG_EAT) != 0) || ((cur.Tag & RACE_TAG_DRINK) != 0) || ((cur.Tag & 32) != 0))
                         {
                             if ((cur.OptionMiniRoadbook & RACE_MINIROADBOOK_SELECTED) != 0)
                             {
@@ -803,32 +803,32 @@ namespace CourseGenerator
                                     // Symbols are drawn 18 px apart in bit order. Tag bits map to
                                     // image list slots 0, 1, 2, 3, 4, 6 and 7. This list must stay
                                     // in step with NbTag or the box width will not fit the icons.
-                                    if ((cur.Tag & RACE_TAG_START) != 0)
+                                    if ((cur.Tag & RACE_TAG_HIGH) != 0)
                                     {
                                         this.imageListGrid.Draw(bmpGraphics, offx + TagX + 2 + ic + offset, h - offy - TagY1 + 1 + (int)size.Height, 0);
                                         ic = ic + 18;
                                     }
-                                    if ((cur.Tag & RACE_TAG_FINISH) != 0)
+                                    if ((cur.Tag & RACE_TAG_LOW) != 0)
                                     {
                                         this.imageListGrid.Draw(bmpGraphics, offx + TagX + 2 + ic + offset, h - offy - TagY1 + 1 + (int)size.Height, 1);
                                         ic = ic + 18;
                                     }
-                                    if ((cur.Tag & RACE_TAG_INCLUDE) != 0)
+                                    if ((cur.Tag & RACE_TAG_EAT) != 0)
                                     {
                                         this.imageListGrid.Draw(bmpGraphics, offx + TagX + 2 + ic + offset, h - offy - TagY1 + 1 + (int)size.Height, 2);
                                         ic = ic + 18;
                                     }
-                                    if ((cur.Tag & RACE_TAG_SPECIAL) != 0)
+                                    if ((cur.Tag & RACE_TAG_DRINK) != 0)
                                     {
                                         this.imageListGrid.Draw(bmpGraphics, offx + TagX + 2 + ic + offset, h - offy - TagY1 + 1 + (int)size.Height, 3);
                                         ic = ic + 18;
                                     }
-                                    if ((cur.Tag & RACE_TAG_FUEL) != 0)
+                                    if ((cur.Tag & RACE_TAG_PHOTO) != 0)
                                     {
                                         this.imageListGrid.Draw(bmpGraphics, offx + TagX + 2 + ic + offset, h - offy - TagY1 + 1 + (int)size.Height, 4);
                                         ic = ic + 18;
                                     }
-                                    if ((cur.Tag & RACE_TAG_ASSIST) != 0)
+                                    if ((cur.Tag & RACE_TAG_NOTE) != 0)
                                     {
                                         this.imageListGrid.Draw(bmpGraphics, offx + TagX + 2 + ic + offset, h - offy - TagY1 + 1 + (int)size.Height, 6);
                                         ic = ic + 18;
@@ -843,7 +843,7 @@ namespace CourseGenerator
                         }
                         // index counts every row listed in the grid, selected or not. It therefore
                         // equals the grid row index, which is compared with SelRowIndex.
-                        if (((cur.Tag & RACE_TAG_START) != 0) || ((cur.Tag & RACE_TAG_FINISH) != 0) || ((cur.Tag & RACE_TAG_INCLUDE) != 0) || ((cur.Tag & RACE_TAG_SPECIAL) != 0) || ((cur.Tag & 32) != 0))
+                        if (((cur.Tag & RACE_TAG_HIGH) != 0) || ((cur.Tag & RACE_TAG_LOW) != 0) || ((cur.Tag & RACE_TAG_EAT) != 0) || ((cur.Tag & RACE_TAG_DRINK) != 0) || ((cur.Tag & 32) != 0))
                             index++;
                     }
 #endregion
@@ -928,7 +928,7 @@ namespace CourseGenerator
             GridMiniRoadbook.Rows.Clear();
             foreach (cgData cur in Main.cd.data)
             {
-                if (((cur.Tag & RACE_TAG_START) != 0) || ((cur.Tag & RACE_TAG_FINISH) != 0) || ((cur.Tag & RACE_TAG_INCLUDE) != 0) || ((cur.Tag & RACE_TAG_SPECIAL) != 0) || ((cur.Tag & 32) != 0))
+                if (((cur.Tag & RACE_TAG_HIGH) != 0) || ((cur.Tag & RACE_TAG_LOW) != 0) || ((cur.Tag & RACE_TAG_EAT) != 0) || ((cur.Tag & RACE_TAG_DRINK) != 0) || ((cur.Tag & 32) != 0))
                 {
                     GridMiniRoadbook.Rows.Add();
                     // The hidden link from a grid row back to its data point. Every handler parses
@@ -1248,17 +1248,17 @@ namespace CourseGenerator
         {
             int n = 0;
 
-            if ((Value & RACE_TAG_START) != 0)
+            if ((Value & RACE_TAG_HIGH) != 0)
                 n++;
-            if ((Value & RACE_TAG_FINISH) != 0)
+            if ((Value & RACE_TAG_LOW) != 0)
                 n++;
-            if ((Value & RACE_TAG_INCLUDE) != 0)
+            if ((Value & RACE_TAG_EAT) != 0)
                 n++;
-            if ((Value & RACE_TAG_SPECIAL) != 0)
+            if ((Value & RACE_TAG_DRINK) != 0)
                 n++;
-            if ((Value & RACE_TAG_FUEL) != 0)
+            if ((Value & RACE_TAG_PHOTO) != 0)
                 n++;
-            if ((Value & RACE_TAG_ASSIST) != 0)
+            if ((Value & RACE_TAG_NOTE) != 0)
                 n++;
             if ((Value & RACE_TAG_INFO) != 0)
                 n++;
