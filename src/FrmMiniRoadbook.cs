@@ -233,7 +233,7 @@ namespace CourseGenerator
                 Font fontTahoma8 = new Font("TAHOMA", 8);
                 Font fontTahoma10 = new Font("TAHOMA", 10);
 
-                int curElevation;
+                int nbTags;
                 int i;
                 int w = bmProfil.Width;
                 int h = bmProfil.Height;
@@ -726,8 +726,7 @@ namespace CourseGenerator
                         {
                             if ((cur.OptionMiniRoadbook & RACE_MINIROADBOOK_SELECTED) != 0)
                             {
-                                // Holds the symbol count despite its name.
-                                curElevation = NbTag(cur.Tag);
+                                nbTags = NbTag(cur.Tag);
                                 CurDist = cur.Total;
                                 TagX = (int)(CurDist * xScale);
                                 // Same reduction as the bar: the box top is drawn at h - offy -
@@ -746,7 +745,7 @@ namespace CourseGenerator
                                 // The icon strip is 16 px per symbol, 2 px gaps and 4 px padding;
                                 // 3 symbols give 48 + 4 + 4 = 56. The box takes the wider of text
                                 // and strip.
-                                float iw = curElevation * 16 + (curElevation - 1) * 2 + 4;
+                                float iw = nbTags * 16 + (nbTags - 1) * 2 + 4;
                                 if (iw > lbw)
                                     lbw = iw;
 
@@ -761,7 +760,7 @@ namespace CourseGenerator
                                 // there is at least one symbol.
                                 int iadd = 16;
 
-                                if (((cur.OptionMiniRoadbook & RACE_MINIROADBOOK_SHOWTAGS) == 0) || (curElevation == 0))
+                                if (((cur.OptionMiniRoadbook & RACE_MINIROADBOOK_SHOWTAGS) == 0) || (nbTags == 0))
                                     iadd = 0;
 
                                 if (index == SelRowIndex && WithHighlight != false)
