@@ -20,7 +20,7 @@ namespace CourseGenerator {
         /// <summary>
         /// Runs only for Ok, so Cancel leaves recup unchanged.
         /// </summary>
-        private void btSel_Click(object sender, EventArgs e) {
+        private void btOk_Click(object sender, EventArgs e) {
             this.recup = (int)this.edRecup.Value;
         }
 
@@ -73,7 +73,7 @@ namespace CourseGenerator {
             this.btOk.Text = "Ok";
             this.btOk.TextAlign = ContentAlignment.MiddleRight;
             this.btOk.UseVisualStyleBackColor = true;
-            this.btOk.Click += new EventHandler(this.btSel_Click);
+            this.btOk.Click += new EventHandler(this.btOk_Click);
             this.gprHelp.Controls.Add(this.edHelp);
             this.gprHelp.Location = new Point(13, 0x33);
             this.gprHelp.Name = "gprHelp";
