@@ -43,8 +43,8 @@ namespace CourseGenerator
                 nb[j] = 0;
             }
 
-            // SpeedFilter must run first: it rewrites tmp1 for every record on each refresh, even
-            // when the filter is off, and the loop below reads tmp1.
+            // SpeedFilter must run first: it rewrites FilteredSpeed for every record on each refresh,
+            // even when the filter is off, and the loop below reads FilteredSpeed.
             SpeedFilter();
 
             if (btLine.Checked)
@@ -64,7 +64,7 @@ namespace CourseGenerator
             {
                 if (btSpeedFilter.Checked)
                 {
-                    speed = dts.tmp1;
+                    speed = dts.FilteredSpeed;
                 }
                 else
                 {
@@ -114,7 +114,7 @@ namespace CourseGenerator
             {
                 if (btSpeedFilter.Checked)
                 {
-                    speed = dts.tmp1;
+                    speed = dts.FilteredSpeed;
                 }
                 else
                 {
@@ -176,8 +176,8 @@ namespace CourseGenerator
         }
 
         /// <summary>
-        /// Stores in tmp1 the mean of each record and up to four before it. Speeds 10, 12, 14, 16,
-        /// 18 give 14 at the fifth record. The first four records average fewer samples.
+        /// Stores in FilteredSpeed the mean of each record and up to four before it. Speeds 10, 12,
+        /// 14, 16, 18 give 14 at the fifth record. The first four records average fewer samples.
         /// </summary>
         private void SpeedFilter()
         {
@@ -206,7 +206,7 @@ namespace CourseGenerator
                 {
                     speed = (cd.data[i].Speed + cd.data[i - 1].Speed + cd.data[i - 2].Speed + cd.data[i - 3].Speed + cd.data[i - 4].Speed) / 5;
                 }
-                cd.data[i].tmp1 = speed;
+                cd.data[i].FilteredSpeed = speed;
             }
 
         }

@@ -56,8 +56,8 @@ namespace CourseGenerator
         public string CommentMiniRoadbook { get; set; } = "";
 
         /// <summary>
-        /// Scratch value of FrmGraph's speed filter.
+        /// Speed averaged by FrmGraph's speed filter.
         /// </summary>
-        public double tmp1 { get; set; }
+        public double FilteredSpeed { get; set; }
     }
 }

@@ -29,7 +29,7 @@ namespace CourseGenerator.Tests
                 Assert.Equal(4, grid.Rows.Count);
                 Assert.Equal(125d, grid.Rows[3].Cells["Elevation"].Value);
                 Assert.Equal("N°", grid.Columns["Num"].HeaderText);
-                Assert.False(grid.Columns["tmp1"].Visible);
+                Assert.False(grid.Columns["FilteredSpeed"].Visible);
                 Assert.True(grid.Columns["Total"].ReadOnly);
                 Assert.False(grid.Columns["Name"].ReadOnly);
                 Assert.EndsWith(".gpx", main.Text);
