@@ -42,9 +42,9 @@ namespace CourseGenerator
 			RefreshColor ();
 			// These assignments replace the designer's spinner values (5, 255, 100). A change
 			// fires ValueChanged, which writes the same value back to the field.
-			edCurveFilter.Value = (Decimal)CurveFilter;
-			edNumCharPerLine.Value = (Decimal)WordwrapSize;
-			edTopMargin.Value = (Decimal)TopMargin;
+			edCurveFilter.Value = CurveFilter;
+			edNumCharPerLine.Value = WordwrapSize;
+			edTopMargin.Value = TopMargin;
 		}
 
 		/// <summary>

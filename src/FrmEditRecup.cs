@@ -14,7 +14,7 @@ namespace CourseGenerator {
         /// 100 by default) throw here.
         /// </summary>
         private void FrmEditRecup_Shown(object sender, EventArgs e) {
-            this.edRecup.Value = (Decimal)this.recup;
+            this.edRecup.Value = this.recup;
         }
 
         /// <summary>

@@ -269,18 +269,18 @@ namespace CourseGenerator
                 // The Y axis and its arrow sit 15 px above TopMargin.
                 bmpGraphics.DrawLine(PenBlack, offx, Main.cd.TopMargin - v, offx, h - offy + 3);
                 System.Drawing.Drawing2D.FillMode fillMode = System.Drawing.Drawing2D.FillMode.Winding;
-                PointF pp1 = new PointF((float)(offx - 5), (float)(Main.cd.TopMargin - v - 1));
-                PointF pp2 = new PointF((float)(offx), (float)(Main.cd.TopMargin - v - 10));
-                PointF pp3 = new PointF((float)(offx + 5), (float)(Main.cd.TopMargin - v - 1));
+                PointF pp1 = new PointF(offx - 5, Main.cd.TopMargin - v - 1);
+                PointF pp2 = new PointF(offx, Main.cd.TopMargin - v - 10);
+                PointF pp3 = new PointF(offx + 5, Main.cd.TopMargin - v - 1);
                 PointF[] points1 = { pp1, pp2, pp3 };
                 bmpGraphics.FillPolygon(Brushes.Black, points1, fillMode);
                 bmpGraphics.DrawString("m", fontTahoma8, Brushes.Black, offx - 15 - 2, Main.cd.TopMargin - v - fontTahoma8.GetHeight());
 
                 // X axis drawing
                 bmpGraphics.DrawLine(PenBlack, offx - 3, h - offy, w - 10, h - offy);
-                pp1 = new PointF((float)(w - 15), (float)(h - (20)));
-                pp2 = new PointF((float)(w - 7), (float)(h - (25)));
-                pp3 = new PointF((float)(w - 15), (float)(h - (30)));
+                pp1 = new PointF(w - 15, h - 20);
+                pp2 = new PointF(w - 7, h - 25);
+                pp3 = new PointF(w - 15, h - 30);
                 PointF[] points2 = { pp1, pp2, pp3 };
                 bmpGraphics.FillPolygon(Brushes.Black, points2, fillMode);
                 bmpGraphics.DrawString("km", fontTahoma8, Brushes.Black, w - 20, h - offy - (18));
@@ -736,7 +736,7 @@ namespace CourseGenerator
                                 // The font is rebuilt for each label because the size is per
                                 // point; the previous one is disposed first.
                                 if (font != null) font.Dispose();
-                                font = new Font("TAHOMA", (float)cur.FontSizeMiniRoadbook);
+                                font = new Font("TAHOMA", cur.FontSizeMiniRoadbook);
 
                                 txt = Utils.GenLabel(cur.FmtLbMiniRoadbook, cur, Main.cd);
                                 size = bmpGraphics.MeasureString(txt, font);
@@ -766,23 +766,23 @@ namespace CourseGenerator
                                 if (index == SelRowIndex && WithHighlight != false)
                                 {
                                     bmpGraphics.FillRectangle(BrushSelectedFill, (offx + TagX),
-                                                            h - offy - TagY1, (float)(lbw), size.Height + iadd + 4);
+                                                            h - offy - TagY1, lbw, size.Height + iadd + 4);
                                 }
                                 else
                                 {
                                     bmpGraphics.FillRectangle(BrushWhite, (offx + TagX),
-                                                            h - offy - TagY1, (float)(lbw), size.Height + iadd + 4);
+                                                            h - offy - TagY1, lbw, size.Height + iadd + 4);
                                 }
                                 bmpGraphics.DrawRectangle(PenBlack, (offx + TagX),
-                                                            h - offy - TagY1, (float)(lbw), size.Height + iadd + 4);
+                                                            h - offy - TagY1, lbw, size.Height + iadd + 4);
 
                                 // The hit box is recorded even when highlighting is off. Mouse
                                 // dragging uses whatever box was drawn last.
                                 if (index == SelRowIndex)
                                 {
-                                    xSel1 = (int)(offx + TagX);
-                                    ySel1 = (int)(h - offy - TagY1);
-                                    xSel2 = (int)xSel1 + (int)lbw;
+                                    xSel1 = offx + TagX;
+                                    ySel1 = h - offy - TagY1;
+                                    xSel2 = xSel1 + (int)lbw;
                                     ySel2 = ySel1 + (int)size.Height + iadd + 4;
                                 }
 

@@ -11,7 +11,7 @@ namespace CourseGenerator {
         private static void Main() {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run((Form)new FrmMain());
+            Application.Run(new FrmMain());
         }
     }
 }

@@ -212,7 +212,7 @@ namespace CourseGenerator {
 			}
 			// Convert.ToByte throws OverflowException when a channel falls outside 0..255, so
 			// inputs outside 0..1 can throw.
-			return Color.FromArgb((int)Convert.ToByte(r * 255.0), (int)Convert.ToByte(g * 255.0), (int)Convert.ToByte(b * 255.0));
+			return Color.FromArgb(Convert.ToByte(r * 255.0), Convert.ToByte(g * 255.0), Convert.ToByte(b * 255.0));
 		}
 
 
@@ -512,7 +512,7 @@ namespace CourseGenerator {
 			// Without course data the climb totals stay 0 and no word wrap is applied. The climb
 			// covers the points from the start up to this one.
 			if (cd != null)
-				cd.CalcClimb(0, (int)(r.Num - 1), ref DPosS, ref DNegS, ref DPosIndex, ref DNegIndex);
+				cd.CalcClimb(0, r.Num - 1, ref DPosS, ref DNegS, ref DPosIndex, ref DNegIndex);
 			// A '%' is followed by a command letter, and h, T and R take a second letter: l for
 			// the long form, s for the short one. Any other second letter is kept as text after
 			// the default form. That default is HH:mm for h and T, but HH:mm:ss for R.
@@ -560,7 +560,7 @@ namespace CourseGenerator {
 								// a 36000 s limit prints 16:00.
 								// Without course data there is no start time, so nothing is printed.
 								if (cd != null) {
-									DateTime t = cd.StartTime.AddSeconds((double)r.TimeLimit);
+									DateTime t = cd.StartTime.AddSeconds(r.TimeLimit);
 									nl = nl + t.ToString("HH:mm");
 								}
 								state = 0;
