@@ -45,9 +45,7 @@ namespace CourseGenerator
 			saveFileDialog.Filter = "Fichier points (*.cgp)|*.cgp";
 			saveFileDialog.DefaultExt = "cgp";
 			
-			DialogResult title = saveFileDialog.ShowDialog();
-			
-			if (title == DialogResult.OK)
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				NomFic = saveFileDialog.FileName;
 				if (NomFic == "")

@@ -233,7 +233,7 @@ namespace CourseGenerator {
                 stringFormat.Alignment = StringAlignment.Center;
                 stringFormat.LineAlignment = StringAlignment.Center;
                 // Up to seven decimals, trailing zeros dropped: 45.1200000 shows as 45.12.
-                e.Graphics.DrawString(string.Format(culture, "{0:0.#######}", new object[] { latitude }), new Font("ARIAL", 10, FontStyle.Regular), new SolidBrush(Color.Black), e.CellBounds, stringFormat);
+                e.Graphics.DrawString(string.Format(culture, "{0:0.#######}", latitude), new Font("ARIAL", 10, FontStyle.Regular), new SolidBrush(Color.Black), e.CellBounds, stringFormat);
                 // Marks the cell as painted so the grid does not draw its default content over it.
                 e.Handled = true;
             }
@@ -248,7 +248,7 @@ namespace CourseGenerator {
                 stringFormat1 = new StringFormat();
                 stringFormat1.Alignment = StringAlignment.Center;
                 stringFormat1.LineAlignment = StringAlignment.Center;
-                e.Graphics.DrawString(string.Format(culture, "{0:0.#######}", new object[] { longitude }), new Font("ARIAL", 10, FontStyle.Regular), new SolidBrush(Color.Black), e.CellBounds, stringFormat1);
+                e.Graphics.DrawString(string.Format(culture, "{0:0.#######}", longitude), new Font("ARIAL", 10, FontStyle.Regular), new SolidBrush(Color.Black), e.CellBounds, stringFormat1);
                 e.Handled = true;
             }
 
@@ -290,7 +290,7 @@ namespace CourseGenerator {
                 stringFormatN = new StringFormat();
                 stringFormatN.Alignment = StringAlignment.Center;
                 stringFormatN.LineAlignment = StringAlignment.Center;
-                e.Graphics.DrawString(string.Format(culture, "{0:0.#######}", new object[] { elevation }), new Font("ARIAL", 10, FontStyle.Regular), new SolidBrush(Color.Black), e.CellBounds, stringFormatN);
+                e.Graphics.DrawString(string.Format(culture, "{0:0.#######}", elevation), new Font("ARIAL", 10, FontStyle.Regular), new SolidBrush(Color.Black), e.CellBounds, stringFormatN);
                 e.Handled = true;
             }
 

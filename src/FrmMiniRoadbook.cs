@@ -1297,8 +1297,7 @@ namespace CourseGenerator
              "Fichier GIF (*.gif)|*.gif|Fichier JPEG (*.jpeg)|*.jpeg|" +
              "Fichier JPEG (*.jpg)|*.jpg|Fichier PNG (*.png)|*.png";
             saveFileDialog.DefaultExt = "jpeg";
-            DialogResult res = saveFileDialog.ShowDialog();
-            if (res == DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 string file = saveFileDialog.FileName;
                 if (file == "")

@@ -84,8 +84,7 @@ namespace CourseGenerator {
             this.saveFileDialog.Filter = "Fichier GPX (*.gpx)|*.gpx";
             this.saveFileDialog.DefaultExt = "gpx"; 
             string fileName;
-            DialogResult result = this.saveFileDialog.ShowDialog();
-            if (result == DialogResult.OK) {
+            if (this.saveFileDialog.ShowDialog() == DialogResult.OK) {
                 fileName = this.saveFileDialog.FileName;
                 if (fileName == "") return;
                 string extension = Path.GetExtension(fileName);
