@@ -1525,9 +1525,9 @@ namespace CourseGenerator
 
             if ((ConfigReplication & RACE_CONFIGREPLICATION_SHOWTAGS) != 0)
             {
-                // 128 is the SHOWTAGS bit; only that bit is copied from the source.
-                Main.cd.data[SelLine].OptionMiniRoadbook = Main.cd.data[SelLine].OptionMiniRoadbook & ~128;
-                Main.cd.data[SelLine].OptionMiniRoadbook = Main.cd.data[SelLine].OptionMiniRoadbook | (Main.cd.data[RepLine].OptionMiniRoadbook & 128);
+                // Only the SHOWTAGS bit is copied from the source.
+                Main.cd.data[SelLine].OptionMiniRoadbook = Main.cd.data[SelLine].OptionMiniRoadbook & ~RACE_MINIROADBOOK_SHOWTAGS;
+                Main.cd.data[SelLine].OptionMiniRoadbook = Main.cd.data[SelLine].OptionMiniRoadbook | (Main.cd.data[RepLine].OptionMiniRoadbook & RACE_MINIROADBOOK_SHOWTAGS);
             }
 
             RefreshPanelConfig();
