@@ -527,7 +527,7 @@ namespace CourseGenerator
                     }
                     else if (cbChoixCourbe.SelectedIndex == 1)
                     {
-                        int SlopeCumul = 0;
+                        int RoadNb = 0;
                         first_elev = true;
                         foreach (cgData cur in Main.cd.data)
                         {
@@ -545,12 +545,12 @@ namespace CourseGenerator
                             // Set to a positive count once any merged point has Diff 100. Such a
                             // point makes the whole merged segment use the road brush.
                             if (cur.Diff == 100)
-                                SlopeCumul++;
+                                RoadNb++;
 
                             bmpGraphics.SmoothingMode = SmoothingMode.None;
                             if ((points[2].X - points[0].X) > Main.cd.CurveFilter)
                             {
-                                if (SlopeCumul > 0) BrushFill = BrushRSRoad;
+                                if (RoadNb > 0) BrushFill = BrushRSRoad;
 
                                 bmpGraphics.FillPolygon(BrushFill, points, fillMode);
                                 Utils.CalcLine(points[1].X, points[1].Y, points[2].X, points[2].Y, ref cX, ref cY);
@@ -567,7 +567,7 @@ namespace CourseGenerator
                                 prev.Elevation = cur.Elevation;
                                 prev.Total = cur.Total;
                                 // A drawn segment starts a new count for the next merged run.
-                                SlopeCumul = 0;
+                                RoadNb = 0;
                             }
                         }
                         prev.Elevation = Main.cd.data[0].Elevation;
